@@ -26,7 +26,7 @@ namespace Debug
 
             Alt.OnScriptRPCAnswer += (target , id , answer , error) => 
             { 
-                Console.WriteLine((int)id);
+                Console.WriteLine(id);
                 Console.WriteLine(answer);
                 Console.WriteLine(error);
             };
